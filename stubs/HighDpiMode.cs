@@ -10,7 +10,7 @@ internal static class HighDpiModeExtensions
 {
     extension(Application)
     {
-        // Mono has no per-process DPI mode, so nothing is set, as .NET reports when the mode is not set.
+        // Mono has no per-process DPI mode: set nothing and return false, as .NET does when no mode was set.
         public static bool SetHighDpiMode(HighDpiMode highDpiMode) => false;
     }
 }
